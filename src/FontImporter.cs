@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class FontImporter
+{
+	public static FontData ImportFont(TextAsset fontFile, FontExtensionData extensionData)
+	{
+		return null;
+	}
+}
