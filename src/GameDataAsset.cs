@@ -1,0 +1,6 @@
+public class GameDataAsset
+{
+	public class Actor
+	{
+	}
+}

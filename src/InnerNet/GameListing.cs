@@ -1,0 +1,6 @@
+namespace InnerNet
+{
+	public class GameListing
+	{
+	}
+}

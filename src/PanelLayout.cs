@@ -1,0 +1,6 @@
+public class PanelLayout
+{
+	public enum AlignmentKind
+	{
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for Hazel's MessageWriter (the networking library is not to be had here); bare, as
+// it is only named in signatures.
+namespace Hazel
+{
+	public class MessageWriter
+	{
+	}
+}

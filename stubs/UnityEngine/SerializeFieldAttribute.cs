@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.SerializeField, which has the engine store a field.
+using System;
+
+namespace UnityEngine
+{
+	public class SerializeFieldAttribute : Attribute
+	{
+	}
+}
