@@ -30,8 +30,8 @@ namespace UnityEngine
 
 		public static float Distance(Vector3 a, Vector3 b)
 		{
-			Vector3 d = a - b;
-			return (float)Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
+			Vector3 difference = a - b;
+			return (float)Math.Sqrt(difference.x * difference.x + difference.y * difference.y + difference.z * difference.z);
 		}
 
 		public static implicit operator Vector2(Vector3 v)
