@@ -52,7 +52,7 @@ public class CooldownDoorwayTests : System.IDisposable
 	}
 
 	[Fact]
-	public void TimerStopKeepsTheLinkAndNoRoomLinksNone()
+	public void TimerStopKeepsTheLinkAndAMissingRoomIsSkipped()
 	{
 		CooldownDoorway door = new CooldownDoorway();
 
@@ -66,5 +66,9 @@ public class CooldownDoorwayTests : System.IDisposable
 		this.AddRoom("room 2", 1f, 0f);
 		door.OnTimerChanged(false);
 		Assert.Same(linked, door.State.OnlyTrapRoom);
+
+		Object.Destroy(linked.gameObject);
+		Assert.False(door.IsPassable(0f));
+		Assert.False(linked.IsClosed);
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Object, the engine's base of every scene object and asset: it keeps
-// the live components so that FindObjectsOfType and Destroy work as in a loaded scene.
+// the live components so that FindObjectsOfType and Destroy work as in a loaded scene, and, as in
+// the engine, a destroyed object equals null.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,7 +10,34 @@ namespace UnityEngine
 	{
 		internal static readonly List<Object> Live = new List<Object>();
 
+		private bool destroyed;
+
 		public string name { get; set; }
+
+		public static bool operator ==(Object a, Object b)
+		{
+			return ReferenceEquals(Alive(a), Alive(b));
+		}
+
+		public static bool operator !=(Object a, Object b)
+		{
+			return !(a == b);
+		}
+
+		public override bool Equals(object other)
+		{
+			return base.Equals(other);
+		}
+
+		public override int GetHashCode()
+		{
+			return base.GetHashCode();
+		}
+
+		private static Object Alive(Object obj)
+		{
+			return ReferenceEquals(obj, null) || obj.destroyed ? null : obj;
+		}
 
 		public static T[] FindObjectsOfType<T>() where T : Object
 		{
@@ -18,11 +46,13 @@ namespace UnityEngine
 
 		public static void Destroy(Object obj)
 		{
+			obj.destroyed = true;
 			GameObject gameObject = obj as GameObject;
-			if (gameObject != null)
+			if (!ReferenceEquals(gameObject, null))
 			{
 				foreach (Component component in gameObject.Components)
 				{
+					((Object)component).destroyed = true;
 					Live.Remove(component);
 				}
 				gameObject.Components.Clear();
