@@ -52,7 +52,7 @@ namespace UnityEngine
 			{
 				foreach (Component component in gameObject.Components)
 				{
-					((Object)component).destroyed = true;
+					component.destroyed = true;
 					Live.Remove(component);
 				}
 				gameObject.Components.Clear();
