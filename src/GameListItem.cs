@@ -49,9 +49,9 @@ public class GameListItem : PooledObject, IConnectPopup
 	}
 
 	/// <summary>
-	/// Takes the listing as IPBNGJLJDCK; the body does not assign it to myListing.
+	/// Takes the listing; the body does not assign it to myListing.
 	/// </summary>
-	public void SetGame(InnerNet.GameListing IPBNGJLJDCK)
+	public void SetGame(InnerNet.GameListing listing)
 	{
 	}
 
